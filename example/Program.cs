@@ -28,11 +28,11 @@ namespace NORRORIA.musicVids.Example
 			var inputs = new Dictionary<string, (string Name, Type Takes, dynamic Slot)>();
 			foreach (var (guid, op) in operators)
 			{
-				var opName = op.GetType().Name;
-				Console.WriteLine($"{guid} {opName}");
-				foreach (var field in op.GetType().GetFields())
+				var opType = op.GetType();
+				Console.WriteLine($"{guid} {opType.Name}");
+				foreach (var field in opType.GetFields())
 				{
-					var name = $"{opName}.{field.Name}";
+					var name = $"{opType.Name}.{field.Name}";
 					var input = field.GetCustomAttribute<InputAttribute>()?.Guid;
 					var output = field.GetCustomAttribute<OutputAttribute>()?.Guid;
 					if (input != null)
